@@ -1,12 +1,17 @@
 // Stand-in for BepInEx, Unity, Risk of Rain 2 and MMHOOK.
 namespace BepInEx
 {
-    public class BepInPlugin : System.Attribute { public BepInPlugin(string guid, string name, string version) { } }
+    public class BepInPlugin : System.Attribute
+    {
+        public BepInPlugin(string guid, string name, string version) { }
+    }
 
     public class BaseUnityPlugin { }
 }
 
-namespace BepInEx.Configuration { }
+namespace BepInEx.Configuration
+{
+}
 
 namespace UnityEngine
 {
