@@ -17,9 +17,9 @@ namespace EnableTAA
         
         public void Awake()
         {
-            On.RoR2.CameraRigController.Start += delegate (On.RoR2.CameraRigController.orig_Start orig, RoR2.CameraRigController self)
+            On.RoR2.CameraRigController.Start += delegate (On.RoR2.CameraRigController.orig_Start orig, CameraRigController self)
             {
-                self.sceneCam.GetComponent<UnityEngine.Rendering.PostProcessing.PostProcessLayer>().antialiasingMode = UnityEngine.Rendering.PostProcessing.PostProcessLayer.Antialiasing.TemporalAntialiasing;
+                self.sceneCam.GetComponent<PostProcessLayer>().antialiasingMode = PostProcessLayer.Antialiasing.TemporalAntialiasing;
                 orig(self);
             };
         }
